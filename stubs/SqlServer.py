@@ -34,7 +34,7 @@ class Session(socketserver.BaseRequestHandler):
         return kind, message
 
     def send(self, data):
-        for start in range(0, max(len(data), 1), 4088):
+        for start in range(0, len(data), 4088):
             chunk = data[start:start + 4088]
             last = start + 4088 >= len(data)
             self.request.sendall(struct.pack(">BBHHBB", 4, last, len(chunk) + 8, 0, 1, 0) + chunk)
@@ -73,15 +73,9 @@ class Session(socketserver.BaseRequestHandler):
             position += 2
             values.append(None if size == 0xFFFF else body[position:position + size].decode("cp1252"))
             position += 0 if size == 0xFFFF else size
-        try:
-            with database.cursor() as cursor:
-                cursor.execute("CALL %s(%s)" % (procedure, ", ".join(["%s"] * len(values))), values)
-                columns, rows = cursor.description, cursor.fetchall()
-        except pymysql.MySQLError as error:
-            message = str(error.args[-1])
-            info = struct.pack("<IBB", 50000, 1, 16) + struct.pack("<H", len(message)) + message.encode("utf-16-le")
-            info += b_varchar("") + b_varchar(procedure) + struct.pack("<I", 1)
-            return b"\xaa" + struct.pack("<H", len(info)) + info + done(0xFE, 2)
+        with database.cursor() as cursor:
+            cursor.execute("CALL %s(%s)" % (procedure, ", ".join(["%s"] * len(values))), values)
+            columns, rows = cursor.description, cursor.fetchall()
         if columns is None:
             return done(0xFE, 0)
         reply = b"\x81" + struct.pack("<H", len(columns))
