@@ -5,7 +5,7 @@ build: bin/OnlineHotel.dll bin/OwnerLogin.dll
 
 # the page's string resource is the Win32 resource 101 that ReadStringResource reads
 bin/OnlineHotel.dll: src/*.cs src/OwnerHotelDetailsForReports.aspx.html
-	mkdir -p bin/nginx
+	mkdir -p bin
 	echo '101 3771 "src/OwnerHotelDetailsForReports.aspx.html"' > bin/page.rc
 	llvm-rc -no-preprocess -fo bin/page.res bin/page.rc
 	$(MCS) -win32res:bin/page.res -out:$@ src/*.cs
@@ -15,6 +15,7 @@ bin/OwnerLogin.dll: stubs/OwnerLogin.cs
 
 # the site at http://127.0.0.1:8080/OwnerHotelDetailsForReports.aspx, in the foreground until it is stopped
 run: build
+	mkdir -p bin/nginx
 	service mariadb start
 	mariadb < db/OnlineHotel.sql
 	/usr/bin/python3 stubs/SqlServer.py & sql=$$!; \
