@@ -92,14 +92,23 @@ public class OwnerHotelDetailsForReports : System.Web.UI.Page, System.Web.Sessio
             System.Data.DataSet myds = new System.Data.DataSet();
             myda.SelectCommand = mycommand;
             myda.Fill(myds);
-            Session["HotelId"] = myds.Tables[0].Rows[0]["HotelID"].ToString();
+            bool hotelFound = (myds.Tables[0].Rows.Count != 0);
+            if (hotelFound) {
+                Session["HotelId"] = myds.Tables[0].Rows[0]["HotelID"].ToString();
+            }
             myconnection.Close();
             myconnection.Dispose();
             mycommand.Dispose();
             myda.Dispose();
             myds.Dispose();
-            Response.Redirect(("OwnerViewReports.aspx?" 
-                            + Session["HotelId"].ToString()));
+            if (hotelFound) {
+                Response.Redirect(("OwnerViewReports.aspx?" 
+                                + Session["HotelId"].ToString()));
+            }
+            else {
+                lblMsg.Visible = true;
+                lblMsg.Text = "You don\'t have a hotel to your name at the specified location";
+            }
         }
     }
     
@@ -121,6 +130,9 @@ public class OwnerHotelDetailsForReports : System.Web.UI.Page, System.Web.Sessio
     /// Desc:Page Change Callback for the datagrid -->
     /// </summary>
     protected void DGHotelList_PageIndexChanged(object source, System.Web.UI.WebControls.DataGridPageChangedEventArgs e) {
+        if ((Session["UserName"] == null)) {
+            return;
+        }
         DGHotelList.CurrentPageIndex = e.NewPageIndex;
         int i = DGHotelList.CurrentPageIndex;
         if ((i > 0)) {

@@ -80,6 +80,10 @@ def test_pager_page_two_continues_the_serial_numbers():
     assert serial_numbers(body) == ["11", "12"]
     assert re.findall(r"\[<b>(\d+)</b>\]", body) == ids[10:]
     assert "Hotel 12 of %s<" % name in body
+    # the session has expired: the sign-in box comes back, the page does not fail
+    status, _, body = postback(browser(), body, __EVENTTARGET="DGHotelList$ctl00$ctl00")
+    assert status == 200
+    assert "<script>OpenModal('OwnerLogin.aspx?value=1','600px','320px');</script>" in body
 
 
 def test_owner_without_hotels_gets_the_message():
@@ -103,3 +107,7 @@ def test_staff_user_goes_straight_to_the_reports():
     status, location, _ = fetch(opener, PAGE)
     assert status == 302
     assert location.endswith("/OwnerViewReports.aspx?" + ids[0])
+    opener, _, _ = owner(0, access_status="4")
+    status, _, body = fetch(opener, PAGE)
+    assert status == 200
+    assert "You don't have a hotel to your name at the specified location" in body
