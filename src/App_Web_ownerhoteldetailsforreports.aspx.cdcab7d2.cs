@@ -14,7 +14,7 @@ public class OwnerHotelDetailsForReports : System.Web.UI.Page, System.Web.Sessio
     
     protected global::System.Web.UI.HtmlControls.HtmlForm form1;
     
-    private static int slno;
+    private int slno;
     
     protected global::System.Web.Profile.DefaultProfile Profile {
         get {

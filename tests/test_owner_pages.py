@@ -4,6 +4,7 @@ import urllib.error
 import urllib.parse
 import urllib.request
 import uuid
+from concurrent.futures import ThreadPoolExecutor
 
 import pymysql
 
@@ -70,6 +71,11 @@ def test_owner_sees_first_ten_hotels():
     assert re.findall(r"\[<b>(\d+)</b>\]", body) == ids[:10]
     assert "Hotel 10 of %s<" % name in body and "Hotel 11 of" not in body
     assert body.count('value="View Report"') == 10
+    # owners loading the page at the same time each count from 1
+    openers = [owner(12)[0] for _ in range(4)]
+    with ThreadPoolExecutor(4) as pool:
+        bodies = list(pool.map(lambda i: fetch(openers[i % 4], PAGE)[2], range(60)))
+    assert all(serial_numbers(body) == [str(i) for i in range(1, 11)] for body in bodies)
 
 
 def test_pager_page_two_continues_the_serial_numbers():
