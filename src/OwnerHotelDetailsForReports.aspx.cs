@@ -36,7 +36,7 @@ public class OwnerHotelDetailsForReports : System.Web.UI.Page, System.Web.Sessio
         Response.Cache.SetAllowResponseInBrowserHistory(false);
         if ((Session["UserName"] != null)) {
             this.Page.MaintainScrollPositionOnPostBack = true;
-            if ((!(IsPostBack) == true)) {
+            if (!IsPostBack) {
                 slno = 0;
                 this.PopulateDGHotelList();
             }
@@ -85,8 +85,7 @@ public class OwnerHotelDetailsForReports : System.Web.UI.Page, System.Web.Sessio
             System.Data.SqlClient.SqlCommand mycommand = new System.Data.SqlClient.SqlCommand("Hot_GetHotelIDForUser", myconnection);
             mycommand.CommandType = System.Data.CommandType.StoredProcedure;
             mycommand.Connection = myconnection;
-            System.Data.SqlClient.SqlParameter param = new System.Data.SqlClient.SqlParameter();
-            param = mycommand.Parameters.Add("@UserName", System.Data.SqlDbType.VarChar, 50);
+            System.Data.SqlClient.SqlParameter param = mycommand.Parameters.Add("@UserName", System.Data.SqlDbType.VarChar, 50);
             param.Value = Session["UserName"].ToString();
             System.Data.SqlClient.SqlDataAdapter myda = new System.Data.SqlClient.SqlDataAdapter();
             System.Data.DataSet myds = new System.Data.DataSet();
