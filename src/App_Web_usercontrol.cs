@@ -4,7 +4,7 @@ namespace ASP {
         
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
-            ((global::System.Web.UI.IParserAccessor)(this)).AddParsedSubObject(new global::System.Web.UI.LiteralControl("\n<div class=\"banner\"><h1>|| ONLINE HOTEL ||</h1>Hotel owners</div>\n"));
+            this.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\n<div class=\"banner\"><h1>|| ONLINE HOTEL ||</h1>Hotel owners</div>\n"));
         }
     }
     
@@ -12,7 +12,7 @@ namespace ASP {
         
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
-            ((global::System.Web.UI.IParserAccessor)(this)).AddParsedSubObject(new global::System.Web.UI.LiteralControl("\n<div class=\"menu\"><a href=\"OwnerHotelDetailsForReports.aspx\">Hotel Reports</a></div>\n"));
+            this.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\n<div class=\"menu\"><a href=\"OwnerHotelDetailsForReports.aspx\">Hotel Reports</a></div>\n"));
         }
     }
     
@@ -20,7 +20,7 @@ namespace ASP {
         
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
-            ((global::System.Web.UI.IParserAccessor)(this)).AddParsedSubObject(new global::System.Web.UI.LiteralControl("\n<div class=\"footer\">Online Hotel</div>\n"));
+            this.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\n<div class=\"footer\">Online Hotel</div>\n"));
         }
     }
 }
